@@ -58,7 +58,8 @@ namespace PDFUtilityLib
             PdfReader reader = new PdfReader(pdfFilePath);
             // The first page sets the initial size; AddPages resizes per page.
             Document document = new Document(reader.GetPageSizeWithRotation(1));
-            PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(pdfDestination, FileMode.Create));
+            FileStream output = new FileStream(pdfDestination, FileMode.Create);
+            PdfWriter writer = PdfWriter.GetInstance(document, output);
             document.Open();
 
             document = PDFUtility.AddPages(document, writer, reader);
@@ -70,6 +71,7 @@ namespace PDFUtilityLib
             document.Add(logo);
 
             document.Close();
+            output.Close();
 
             // Reads back the written file, so document.Close must come first to flush it.
             return GetPDFFile(pdfDestination);
@@ -148,7 +150,8 @@ namespace PDFUtilityLib
                 Document document = new Document(aReader.GetPageSizeWithRotation(1));
 
                 // A fixed relative name means concurrent calls share and overwrite this temp file.
-                PdfWriter writer = PdfWriter.GetInstance(document, new FileStream("NewFile.pdf", FileMode.Create));
+                FileStream output = new FileStream("NewFile.pdf", FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(document, output);
                 document.Open();
 
                 if (bReader != null)
@@ -158,6 +161,7 @@ namespace PDFUtilityLib
                 AddPages(document, writer, aReader);
 
                 document.Close();
+                output.Close();
 
                 if (File.Exists(basePDF))
                 {

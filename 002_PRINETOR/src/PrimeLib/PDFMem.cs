@@ -48,7 +48,12 @@ namespace PrimeLib
         public List<string> SplitPDF(string targetPDFLocation, string targetSplitFolder, string password, string customPages)
         {
             ClearLastError();
-            List<string> splitPDFList = new List<string>();
+            PDF pdf = new PDF();
+            pdf.onProcessed += action => ProcessEvent(action.ToString());
+            List<string> splitPDFList = pdf.SplitPDF(targetPDFLocation, targetSplitFolder, password, customPages);
+            IsErrored = pdf.IsErrored;
+            LastErrorCode = pdf.LastErrorCode;
+            LastErrorMessage = pdf.LastErrorMessage;
 
             return splitPDFList;
         }
