@@ -3,8 +3,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests
 {
     /// <summary>
