@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Threading;
 using System.IO;
 
-using SArray = PRINETOR.Library.UtilityLib.StaticArray;
 using SString = PRINETOR.Library.UtilityLib.SafeTypecast;
 using SELib = PRINETOR.Library.ErrorReportLib;
-using SChar = PRINETOR.Library.UtilityLib.StaticChar;
 using Utility = PRINETOR.Library.UtilityLib.BaseUtility;
 using PDFUtilityLib;
 using PrimeLib;
