@@ -15,7 +15,16 @@ namespace Tests
     /// </summary>
     public class LicenseTests
     {
-        internal const string TrialKey = "oFL2eH54MODj53Pc3+WiwPP+lwEzMA==";
+        /// <summary>
+        /// The trial key of the program's settings.
+        /// </summary>
+        internal static readonly string TrialKey = Settings("TrialKey");
+
+        internal static string Settings(string name)
+        {
+            var settings = typeof(GalveVo.frmMain).Assembly.GetType("GalveVo.Properties.Settings").GetProperty("Default").GetValue(null);
+            return (string)settings.GetType().GetProperty(name).GetValue(settings);
+        }
         readonly string _company = "Test Company " + Guid.NewGuid().ToString("N");
 
         KeyObject Trial(string version = "2.0.8.0")
