@@ -17,6 +17,8 @@ namespace GalveVo
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
+                // Mono saves the settings still at their defaults as empty values: save each as it stands.
+                Properties.Settings.Default.SettingsSaving += delegate { foreach (SettingsPropertyValue value in Properties.Settings.Default.PropertyValues) value.PropertyValue = value.PropertyValue; };
 
                 //Upgrade license key ---------------------------
                 var licTrial = LicenseKey.GetInstalledKey(Application.CompanyName, Application.ProductName, Application.ProductVersion);

@@ -193,11 +193,11 @@ namespace GalveVo
 
           frm.ShowDialog();
 
-          // The write-back uses the selected row. With full-row single selection this is the row
-          // that was clicked.
-          this.dgvPreview.SelectedRows[0].Tag = frm.FileSettings;
+          // The write-back uses the clicked row: under Mono the selection moves to it only after
+          // CellClick.
+          this.dgvPreview.Rows[e.RowIndex].Tag = frm.FileSettings;
 
-          this.dgvPreview.SelectedRows[0].Cells["Action"].Value = GetSettingsDescription(this._previewType, frm.FileSettings);
+          this.dgvPreview.Rows[e.RowIndex].Cells["Action"].Value = GetSettingsDescription(this._previewType, frm.FileSettings);
         }
       }
       catch (Exception ex)
