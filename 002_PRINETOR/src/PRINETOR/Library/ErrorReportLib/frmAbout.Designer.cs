@@ -509,6 +509,7 @@ namespace PRINETOR.Library.ErrorReportLib
             this.lnkNewVersion.Values.Image = null;
             this.lnkNewVersion.Values.Text = "New Version Available:";
             this.lnkNewVersion.Visible = false;
+            this.lnkNewVersion.LinkClicked += new System.EventHandler(this.lnkNewVersion_LinkClicked);
             // 
             // lblRegisteredTo
             // 

@@ -112,6 +112,14 @@ namespace PRINETOR.Library.ErrorReportLib
                 toolTip1.SetToolTip(btnBuy, "Proceed to the " + _productName + " order website");
                 btnBuy.Text = "Buy " + _productName + " Now";
             }
+
+            // The New Version link shows when the vendor's version file names a newer version.
+            string latestVersion = new AutoUpdate(_runID).GetLatestVersion(_updateURL, _updateFile, _productVersion);
+            if (latestVersion.Length > 0 && AutoUpdate.IsNewVersion(_productVersion, latestVersion))
+            {
+                lnkNewVersion.Text = "New Version Available: " + latestVersion;
+                lnkNewVersion.Visible = true;
+            }
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -138,7 +146,7 @@ namespace PRINETOR.Library.ErrorReportLib
                 {
                     // The running executable's name and folder are handed over with the downloaded
                     // file, so the update can replace this program.
-                    AutoUpdate.BeginUpdateProcess(Process.GetCurrentProcess().ProcessName + ".exe", Application.StartupPath, sUpdateFile);
+                    AutoUpdate.BeginUpdateProcess(Process.GetCurrentProcess().ProcessName, Application.StartupPath, sUpdateFile);
                 }
                 else
                 {
