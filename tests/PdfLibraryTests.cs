@@ -133,6 +133,23 @@ namespace Tests
             Assert.Equal(new[] { 101, 102, 201 }, Pdfs.Widths(target));
         }
 
+        [Fact]
+        public void MergePDFList_and_MergeTwoPDF_write_the_files_one_after_the_other()
+        {
+            string a = Pdfs.Make(_folder, "A.pdf", 2, 1);
+            string b = Pdfs.Make(_folder, "b.pdf", 1, 2);
+            string target = Directory.CreateDirectory(Path.Combine(_folder, "out")).FullName;
+            var pdf = new PDF();
+
+            string listed = pdf.MergePDFList(new List<string> { a, b }, target);
+            Assert.Equal(Path.Combine(target, "a_merged.pdf"), listed);
+            Assert.Equal(new[] { 101, 102, 201 }, Pdfs.Widths(listed));
+            Assert.Equal("", pdf.MergePDFList(new List<string> { a }, target));
+
+            string two = pdf.MergeTwoPDF(b, a, Path.Combine(target, "two.pdf"));
+            Assert.Equal(new[] { 201, 101, 102 }, Pdfs.Widths(two));
+        }
+
         [Theory]
         [InlineData("2.0.8.0", "2.0.9", true)]
         [InlineData("2.0.8.0", "2.1.0", true)]

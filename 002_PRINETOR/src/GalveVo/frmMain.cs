@@ -174,114 +174,76 @@ namespace GalveVo
             return pdf;
         }
 
-        private void ShowResult(AppProcess process, string targetFolder, string title, List<string> files)
+        /// <summary>
+        /// Runs an action on the grid's rows, writing to the output folder, and tells what it
+        /// wrote.
+        /// </summary>
+        private void RunAction(string title, Func<AppProcess, DataGridViewRow[], string, List<string>> action)
         {
-            RefreshRows();
-            prgMain.Value = prgMain.Maximum;
-
-            string message = files.Count > 0 ? title + ":\r\n\r\n" + string.Join("\r\n", files.ToArray()) : "No file was written.";
-            if (process.IsMovedToSafeFolder)
+            try
             {
-                message += "\r\n\r\nThe files' folder could not be written to, so the output went to:\r\n" + targetFolder;
+                DataGridViewRow[] rows = GetRows();
+                if (rows.Length == 0)
+                {
+                    return;
+                }
+
+                AppProcess process = new AppProcess();
+                string targetFolder = process.GetValidTargetFolder(ref rows);
+                List<string> files = action(process, rows, targetFolder);
+                RefreshRows();
+                prgMain.Value = prgMain.Maximum;
+
+                string message = files.Count > 0 ? title + ":\r\n\r\n" + string.Join("\r\n", files.ToArray()) : "No file was written.";
+                if (process.IsMovedToSafeFolder)
+                {
+                    message += "\r\n\r\nThe files' folder could not be written to, so the output went to:\r\n" + targetFolder;
+                }
+                MessageBox.Show(this, message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            MessageBox.Show(this, message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            catch (Exception ex)
+            {
+                AppUtility.ShowErrorScreen(ex.Message, ex.StackTrace, AppUtility.ErrorSeverityEnum.ERROR);
+            }
         }
 
         private void btnMerge_Click(object sender, EventArgs e)
         {
-            try
+            RunAction("Merged into", delegate(AppProcess process, DataGridViewRow[] rows, string targetFolder)
             {
-                DataGridViewRow[] rows = GetRows();
-                if (rows.Length == 0)
-                {
-                    return;
-                }
-
-                AppProcess process = new AppProcess();
-                string targetFolder = process.GetValidTargetFolder(ref rows);
                 string mergedFile = process.Merge(rows, GetPDF(PDF.PDFAction.Multi, targetFolder, rows.Length), targetFolder);
-
-                List<string> files = new List<string>();
-                if (mergedFile.Length > 0)
-                {
-                    files.Add(mergedFile);
-                }
-                ShowResult(process, targetFolder, "Merged into", files);
-            }
-            catch (Exception ex)
-            {
-                AppUtility.ShowErrorScreen(ex.Message, ex.StackTrace, AppUtility.ErrorSeverityEnum.ERROR);
-            }
+                return mergedFile.Length > 0 ? new List<string> { mergedFile } : new List<string>();
+            });
         }
 
         private void btnSplit_Click(object sender, EventArgs e)
         {
-            try
+            RunAction("Split into", delegate(AppProcess process, DataGridViewRow[] rows, string targetFolder)
             {
-                DataGridViewRow[] rows = GetRows();
-                if (rows.Length == 0)
-                {
-                    return;
-                }
-
-                AppProcess process = new AppProcess();
-                string targetFolder = process.GetValidTargetFolder(ref rows);
-                List<string> files = process.Split(ref rows, GetPDF(PDF.PDFAction.Single, targetFolder, rows.Length), targetFolder);
-                ShowResult(process, targetFolder, "Split into", files);
-            }
-            catch (Exception ex)
-            {
-                AppUtility.ShowErrorScreen(ex.Message, ex.StackTrace, AppUtility.ErrorSeverityEnum.ERROR);
-            }
+                return process.Split(ref rows, GetPDF(PDF.PDFAction.Single, targetFolder, rows.Length), targetFolder);
+            });
         }
 
         private void btnLock_Click(object sender, EventArgs e)
         {
-            try
+            RunAction("Locked", delegate(AppProcess process, DataGridViewRow[] rows, string targetFolder)
             {
-                DataGridViewRow[] rows = GetRows();
-                if (rows.Length == 0)
-                {
-                    return;
-                }
-
                 List<string> fileNames = new List<string>();
                 foreach (DataGridViewRow row in rows)
                 {
                     fileNames.Add(Convert.ToString(row.Cells["FilePath"].Value));
                 }
-
-                AppProcess process = new AppProcess();
-                string targetFolder = process.GetValidTargetFolder(ref rows);
-                List<string> files = process.Lock(fileNames, targetFolder, GetPDF(PDF.PDFAction.Single, targetFolder, rows.Length),
+                return process.Lock(fileNames, targetFolder, GetPDF(PDF.PDFAction.Single, targetFolder, rows.Length),
                     txtOwnerPassword.Text, txtUserPassword.Text, chkRestrictPrinting.Checked);
-                ShowResult(process, targetFolder, "Locked", files);
-            }
-            catch (Exception ex)
-            {
-                AppUtility.ShowErrorScreen(ex.Message, ex.StackTrace, AppUtility.ErrorSeverityEnum.ERROR);
-            }
+            });
         }
 
         private void btnUnlock_Click(object sender, EventArgs e)
         {
-            try
+            RunAction("Unlocked", delegate(AppProcess process, DataGridViewRow[] rows, string targetFolder)
             {
-                DataGridViewRow[] rows = GetRows();
-                if (rows.Length == 0)
-                {
-                    return;
-                }
-
-                AppProcess process = new AppProcess();
-                string targetFolder = process.GetValidTargetFolder(ref rows);
-                List<string> files = process.UnLock(ref rows, targetFolder, GetPDF(PDF.PDFAction.Single, targetFolder, rows.Length), txtOwnerPassword.Text);
-                ShowResult(process, targetFolder, "Unlocked", files);
-            }
-            catch (Exception ex)
-            {
-                AppUtility.ShowErrorScreen(ex.Message, ex.StackTrace, AppUtility.ErrorSeverityEnum.ERROR);
-            }
+                return process.UnLock(ref rows, targetFolder, GetPDF(PDF.PDFAction.Single, targetFolder, rows.Length), txtOwnerPassword.Text);
+            });
         }
 
         private void btnMergePreview_Click(object sender, EventArgs e)
