@@ -160,12 +160,10 @@ namespace GalveVo
         }
 
         /// <summary>
-        /// A PDF object whose progress moves the progress bar, once for each row.
+        /// A PDF object whose progress moves the progress bar.
         /// </summary>
-        private PDF GetPDF(PDF.PDFAction action, string targetFolder, int count)
+        private PDF GetPDF(PDF.PDFAction action, string targetFolder)
         {
-            prgMain.Maximum = Math.Max(1, count);
-            prgMain.Value = 0;
             PDF pdf = new PDF(action, targetFolder);
             pdf.onProcessed += delegate(object processType)
             {
@@ -190,6 +188,8 @@ namespace GalveVo
 
                 AppProcess process = new AppProcess();
                 string targetFolder = process.GetValidTargetFolder(ref rows);
+                prgMain.Maximum = rows.Length;
+                prgMain.Value = 0;
                 List<string> files = action(process, rows, targetFolder);
                 RefreshRows();
                 prgMain.Value = prgMain.Maximum;
@@ -211,7 +211,7 @@ namespace GalveVo
         {
             RunAction("Merged into", delegate(AppProcess process, DataGridViewRow[] rows, string targetFolder)
             {
-                string mergedFile = process.Merge(rows, GetPDF(PDF.PDFAction.Multi, targetFolder, rows.Length), targetFolder);
+                string mergedFile = process.Merge(rows, GetPDF(PDF.PDFAction.Multi, targetFolder), targetFolder);
                 return mergedFile.Length > 0 ? new List<string> { mergedFile } : new List<string>();
             });
         }
@@ -220,7 +220,7 @@ namespace GalveVo
         {
             RunAction("Split into", delegate(AppProcess process, DataGridViewRow[] rows, string targetFolder)
             {
-                return process.Split(ref rows, GetPDF(PDF.PDFAction.Single, targetFolder, rows.Length), targetFolder);
+                return process.Split(ref rows, GetPDF(PDF.PDFAction.Single, targetFolder), targetFolder);
             });
         }
 
@@ -233,7 +233,7 @@ namespace GalveVo
                 {
                     fileNames.Add(Convert.ToString(row.Cells["FilePath"].Value));
                 }
-                return process.Lock(fileNames, targetFolder, GetPDF(PDF.PDFAction.Single, targetFolder, rows.Length),
+                return process.Lock(fileNames, targetFolder, GetPDF(PDF.PDFAction.Single, targetFolder),
                     txtOwnerPassword.Text, txtUserPassword.Text, chkRestrictPrinting.Checked);
             });
         }
@@ -242,7 +242,7 @@ namespace GalveVo
         {
             RunAction("Unlocked", delegate(AppProcess process, DataGridViewRow[] rows, string targetFolder)
             {
-                return process.UnLock(ref rows, targetFolder, GetPDF(PDF.PDFAction.Single, targetFolder, rows.Length), txtOwnerPassword.Text);
+                return process.UnLock(ref rows, targetFolder, GetPDF(PDF.PDFAction.Single, targetFolder), txtOwnerPassword.Text);
             });
         }
 

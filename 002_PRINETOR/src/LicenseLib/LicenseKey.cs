@@ -90,6 +90,21 @@ namespace LicenseUtilityLib
             return Math.Max(0, days - GetDaysPassed(key));
         }
 
+        /// <summary>
+        /// True when the key passes its check against its name.
+        /// </summary>
+        public static bool IsKeyValid(KeyObject key)
+        {
+            try
+            {
+                return SimpleHash.VerifyHash(key.Name, SimpleHash.HashEnum.SHA1, key.Key);
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+        }
+
         #endregion
 
         #region private methods
@@ -105,14 +120,7 @@ namespace LicenseUtilityLib
         private static bool GetKeyDays(KeyObject key, out int days)
         {
             days = 0;
-            try
-            {
-                return SimpleHash.VerifyHash(key.Name, SimpleHash.HashEnum.SHA1, key.Key) && int.TryParse(SimpleHash._salt, out days);
-            }
-            catch (FormatException)
-            {
-                return false;
-            }
+            return IsKeyValid(key) && int.TryParse(SimpleHash._salt, out days);
         }
 
         private static int GetDaysPassed(KeyObject key)

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using LicenseLib;
 using LicenseUtilityLib;
 
 namespace PRINETOR.Library.ErrorReportLib
@@ -62,28 +61,17 @@ namespace PRINETOR.Library.ErrorReportLib
             string name = txtName.Text.Trim();
             string key = txtKey.Text.Trim();
 
-            if (name.Length == 0 || key.Length == 0 || !IsKeyValid(name, key))
+            KeyObject keyObject = new KeyObject(name, key, _companyName, _productName, _productVersion);
+            if (name.Length == 0 || key.Length == 0 || !LicenseKey.IsKeyValid(keyObject))
             {
                 lblMessage.Text = "The name and key do not match. Please enter them as you received them.";
                 lblMessage.Visible = true;
                 return;
             }
 
-            LicenseKey.InstallKey(new KeyObject(name, key, _companyName, _productName, _productVersion));
+            LicenseKey.InstallKey(keyObject);
             this.DialogResult = DialogResult.OK;
             this.Close();
-        }
-
-        private static bool IsKeyValid(string name, string key)
-        {
-            try
-            {
-                return SimpleHash.VerifyHash(name, SimpleHash.HashEnum.SHA1, key);
-            }
-            catch (FormatException)
-            {
-                return false;
-            }
         }
 
         private void btnContinueTrial_Click(object sender, EventArgs e)
