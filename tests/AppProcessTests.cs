@@ -148,6 +148,44 @@ namespace Tests
         }
 
         [Theory]
+        [InlineData("Merge", "Merge only pages 1 to 2.")]
+        [InlineData("Split", "Split only pages 1 to 2.")]
+        public void Preview_opens_a_plain_rows_settings_and_nothing_for_a_skipped_locked_row(string type, string changed)
+        {
+            string plain = Pdfs.Make(_folder, "a.pdf", 2);
+            Rows(plain, Pdfs.Lock(plain, "b.pdf", "own", null));
+            var opened = new List<string>();
+            using (var preview = new frmPreview { PreviewType = type, Rows = Forms.Get<DataGridView>(_main, "dgvFiles").Rows })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form != preview).ToList())
+                    {
+                        opened.Add(form.GetType().Name);
+                        if (form is frmFileSettings)
+                        {
+                            Forms.Call(form, "opt" + type + "Range_Click", form, EventArgs.Empty);
+                        }
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                preview.Show();
+                var grid = Forms.Get<DataGridView>(preview, "dgvPreview");
+                grid.Rows[1].Selected = true;
+
+                Forms.Call(preview, "dgvPreview_CellClick", grid, new DataGridViewCellEventArgs(0, 1));
+                Assert.Empty(opened);
+                Assert.True(preview.Visible);
+
+                Forms.Call(preview, "dgvPreview_CellClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal(new[] { "frmFileSettings" }, opened);
+                Assert.Equal(new[] { changed, "Skipped (locked file requires a password)" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells["Action"].Value));
+            }
+        }
+
+        [Theory]
         [InlineData("15", "3")]
         [InlineData("0", "1")]
         [InlineData("x", "1")]

@@ -65,7 +65,7 @@ namespace GalveVo
         // Every source row must carry a ContextFile in its Tag, or the cast throws.
         ContextFile ctx = (ContextFile)row.Tag;
 
-        // Locked rows get no Tag, so later code reading the Tag on such a row gets null.
+        // Locked rows get no Tag, so a click on such a row opens no settings.
         if (ctx.StatusType == ContextFile.StatusTypeEnum.LOCKED | ctx.StatusType == ContextFile.StatusTypeEnum.LOCKED_NO_PASSWORD)
         {
           this.dgvPreview.Rows.Add(ctx.FileName, "Skipped (locked file requires a password)");
@@ -169,13 +169,13 @@ namespace GalveVo
 
     /// <summary>
     /// Opens the settings dialog for the clicked row and refreshes that row's description on
-    /// return. Header clicks give RowIndex -1 and are ignored.
+    /// return. Header clicks give RowIndex -1 and are ignored, as are skipped rows, which have no Tag.
     /// </summary>
     private void dgvPreview_CellClick(object sender, DataGridViewCellEventArgs e)
     {
       try
       {
-        if (this.dgvPreview.SelectedRows.Count > 0 && e.RowIndex > -1)
+        if (this.dgvPreview.SelectedRows.Count > 0 && e.RowIndex > -1 && this.dgvPreview.Rows[e.RowIndex].Tag != null)
         {
           frmFileSettings frm = new frmFileSettings();
 
@@ -188,7 +188,6 @@ namespace GalveVo
             frm.PDFMode = frmFileSettings.PDFModeEnum.SPLIT;
           }
 
-          // For a locked row this Tag is null, so the settings dialog receives no settings.
           frm.FileSettings = (ContextFile)this.dgvPreview.Rows[e.RowIndex].Tag;
 
           frm.ShowDialog();
