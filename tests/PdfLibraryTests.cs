@@ -1,7 +1,10 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using AutoUpdateLib;
+using iTextSharp.text.pdf;
 using PDFUtilityLib;
 using PrimeLib;
 using Xunit;
@@ -131,6 +134,61 @@ namespace Tests
             byte[] bytes = utility.AddLogo(a, logo, target);
             Assert.Equal(File.ReadAllBytes(target), bytes);
             Assert.Equal(new[] { 101, 102, 201 }, Pdfs.Widths(target));
+        }
+
+        [Fact]
+        public void SplitPages_leaves_no_file_for_a_page_past_the_end_or_below_one()
+        {
+            string source = Pdfs.Make(_folder, "doc.pdf", 4);
+            string past = Path.Combine(_folder, "past.pdf");
+            string below = Path.Combine(_folder, "below.pdf");
+
+            Assert.Equal("", PDFUtility.SplitPages(source, past, "", 5));
+            Record.Exception(() => PDFUtility.SplitPages(source, below, "", 0));
+
+            Assert.False(File.Exists(past));
+            Assert.False(File.Exists(below));
+        }
+
+        [Fact]
+        public void Merge_and_split_keep_a_page_turned_270_degrees_the_right_way_up()
+        {
+            string turned = Path.Combine(_folder, "turned.pdf");
+            var reader = new PdfReader(Pdfs.Make(_folder, "flat.pdf", 1));
+            reader.GetPageN(1).Put(PdfName.Rotate, new PdfNumber(270));
+            using (var fs = new FileStream(turned, FileMode.Create))
+            {
+                new PdfStamper(reader, fs).Close();
+            }
+            var pdf = new PDF(PDF.PDFAction.Multi, _folder);
+            pdf.MergePDF(turned, "", 1, 1);
+            string merged = pdf.GetMergedFile(Path.Combine(_folder, "merged.pdf"));
+            string split = new PDF().SplitPDF(turned, _folder, "", "1").Single();
+
+            // Turned 270 degrees, the 101 x 300 page's bottom left corner is shown at the bottom
+            // right of a 300 x 101 page.
+            foreach (string file in new[] { merged, split })
+            {
+                var result = new PdfReader(file);
+                string content = System.Text.Encoding.ASCII.GetString(result.GetPageContent(1));
+                float[] m = Regex.Match(content, @"(\S+) (\S+) (\S+) (\S+) (\S+) (\S+) cm /Xf\d+ Do").Groups.Cast<Group>().Skip(1)
+                    .Select(g => float.Parse(g.Value, CultureInfo.InvariantCulture)).ToArray();
+                Assert.Equal((300f, 101f), (result.GetPageSizeWithRotation(1).Width, result.GetPageSizeWithRotation(1).Height));
+                Assert.Equal((300f, 0f), (m[4], m[5]));
+                // The page's top left corner (0, 300) is shown at the bottom left.
+                Assert.Equal((0f, 0f), (m[2] * 300 + m[4], m[3] * 300 + m[5]));
+            }
+        }
+
+        [Fact]
+        public void PDFUtilityMem_made_for_a_file_merges_whole_files()
+        {
+            string a = Pdfs.Make(_folder, "a.pdf", 2, 1);
+            var util = new PDFUtilityMem(a);
+
+            Assert.True(util.MergeFile(a));
+            Assert.True(util.MergeFile(Pdfs.Make(_folder, "b.pdf", 1, 2)));
+            Assert.Equal(new[] { 101, 102, 201 }, Pdfs.Widths(util.GetFinalPDF(Path.Combine(_folder, "out.pdf"))));
         }
 
         [Fact]

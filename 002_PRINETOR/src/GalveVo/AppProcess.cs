@@ -234,10 +234,14 @@ namespace GalveVo
 				{
 					pdf.IncrementProcessHandler("split");
 					// A missing file's row may have no ContextFile in Tag, in which case the
-					// status goes on the context carried over from the previous row.
+					// status goes on a new context of its own, not on the previous row's.
 					if (row.Tag is ContextFile)
 					{
 						context = (ContextFile)(row.Tag);
+					}
+					else
+					{
+						context = new ContextFile();
 					}
 					context.StatusType = ContextFile.StatusTypeEnum.FILE_MISSING;
 				}
@@ -488,7 +492,7 @@ namespace GalveVo
 						}
 
 						// set the flag if we need to move to the default user folder
-						if (Utility.IsFolderWritable(targetFolder))
+						if (targetFolder == AppUtility.GetDefaultUserFolder() && Utility.IsFolderWritable(targetFolder))
 						{
 							_isMovedToSafeFolder = true;
 						}

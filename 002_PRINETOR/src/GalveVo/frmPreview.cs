@@ -197,6 +197,7 @@ namespace GalveVo
           this.dgvPreview.Rows[e.RowIndex].Tag = frm.FileSettings;
 
           this.dgvPreview.Rows[e.RowIndex].Cells["Action"].Value = GetSettingsDescription(this._previewType, frm.FileSettings);
+          frm.Dispose();
         }
       }
       catch (Exception ex)

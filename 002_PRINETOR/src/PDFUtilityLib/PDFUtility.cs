@@ -79,7 +79,7 @@ namespace PDFUtilityLib
 
         /// <summary>
         /// Copies every page of reader into document, keeping each page's size and correcting
-        /// 90/270 rotation with a quarter-turn transform.
+        /// 90 and 270 rotation with a quarter turn each way.
         /// </summary>
         public static Document AddPages(Document document, PdfWriter writer, PdfReader reader)
         {
@@ -92,9 +92,13 @@ namespace PDFUtilityLib
                 document.NewPage();
                 page = writer.GetImportedPage(reader, i);
                 rotation = reader.GetPageRotation(i);
-                if (rotation == 90 || rotation == 270)
+                if (rotation == 90)
                 {
                     writer.DirectContent.AddTemplate(page, 0, -1.0F, 1.0F, 0, 0, reader.GetPageSizeWithRotation(i).Height);
+                }
+                else if (rotation == 270)
+                {
+                    writer.DirectContent.AddTemplate(page, 0, 1.0F, -1.0F, 0, reader.GetPageSizeWithRotation(i).Width, 0);
                 }
                 else
                 {
@@ -233,9 +237,13 @@ namespace PDFUtilityLib
                         document.NewPage();
                         PdfImportedPage page = writer.GetImportedPage(reader, pageNumber);
                         int rotation = reader.GetPageRotation(pageNumber);
-                        if (rotation == 90 || rotation == 270)
+                        if (rotation == 90)
                         {
                             cb.AddTemplate(page, 0, -1.0F, 1.0F, 0, 0, reader.GetPageSizeWithRotation(pageNumber).Height);
+                        }
+                        else if (rotation == 270)
+                        {
+                            cb.AddTemplate(page, 0, 1.0F, -1.0F, 0, reader.GetPageSizeWithRotation(pageNumber).Width, 0);
                         }
                         else
                         {
@@ -250,6 +258,11 @@ namespace PDFUtilityLib
             }
             catch(Exception)
             {
+                // A failed split leaves no empty or partial file, so the empty result below tells it.
+                if (File.Exists(outputFile))
+                {
+                    File.Delete(outputFile);
+                }
             }
             finally
             {

@@ -62,8 +62,7 @@ namespace PDFUtilityLib
 
         /// <summary>
         /// Appends every page of the file to the shared in-memory document. True only when all
-        /// pages were written. If the parameterless constructor was not used, _writerBase is null,
-        /// nothing is added, and the result is false unless the file has 0 pages.
+        /// pages were written. The writer is made on first use, as in the other overloads.
         /// </summary>
         public bool MergeFile(string pdfToMerge)
         {
@@ -72,6 +71,7 @@ namespace PDFUtilityLib
             {
                 return false;
             }
+            this.InitWriter();
             int pagesWritten = 0;
             PdfReader reader = new PdfReader(pdfToMerge);
             if (reader != null && _writerBase != null)
@@ -355,12 +355,16 @@ namespace PDFUtilityLib
                     document.NewPage();
                     page = writer.GetImportedPage(reader, pageNumber);
                     rotation = reader.GetPageRotation(pageNumber);
-                    // For 90/270 rotation the imported page is drawn with a quarter-turn matrix,
-                    // shifted up by the rotated height so it lands inside the page. For example,
-                    // on a rotated page 612 units high, the translation is (0, 612).
-                    if (rotation == 90 || rotation == 270)
+                    // For 90 and 270 rotation the imported page is drawn with a quarter-turn matrix,
+                    // shifted by the rotated height (90) or width (270) so it lands inside the page.
+                    // For example, on a page turned 90 degrees, 612 units high, the translation is (0, 612).
+                    if (rotation == 90)
                     {
                         cb.AddTemplate(page, 0, -1.0F, 1.0F, 0, 0, reader.GetPageSizeWithRotation(pageNumber).Height);
+                    }
+                    else if (rotation == 270)
+                    {
+                        cb.AddTemplate(page, 0, 1.0F, -1.0F, 0, reader.GetPageSizeWithRotation(pageNumber).Width, 0);
                     }
                     else
                     {

@@ -254,7 +254,11 @@ namespace PrimeLib
                succeeded = _util.MergeFile(unlockedFilePath, fromPage, toPage);
             }
 
-            ProcessEvent("merge");
+            // An unlocked copy has already raised the item's progress, as "unlock".
+            if (unlockedFilePath == PDFToMerge)
+            {
+               ProcessEvent("merge");
+            }
          }
          catch (Exception ex)
          {
@@ -323,7 +327,10 @@ namespace PrimeLib
                succeeded = _util.MergeFile(unlockedFilePath, mergeList);
             }
 
-            ProcessEvent("merge");
+            if (unlockedFilePath == PDFToMerge)
+            {
+               ProcessEvent("merge");
+            }
          }
          catch (Exception ex)
          {
@@ -407,10 +414,10 @@ namespace PrimeLib
 
          List<string> fileList = new List<string>();
          password = SafeTypecast.ToString(password, "");
+         string unlockedFilePath = "";
 
          try
          {
-            string unlockedFilePath = "";
             FileInfo targetFileInfo = new FileInfo(targetPDFLocation);
 
             if (password.Length > 0)
@@ -454,11 +461,6 @@ namespace PrimeLib
                }
             }
 
-            if (File.Exists(unlockedFilePath))
-            {
-               File.Delete(unlockedFilePath);
-            }
-
             ProcessEvent("split");
          }
          catch (Exception ex)
@@ -466,6 +468,14 @@ namespace PrimeLib
             IsErrored = true;
             LastErrorCode = 1;
             LastErrorMessage = ex.Message;
+         }
+         finally
+         {
+            // The unlocked copy is deleted after a failed split too.
+            if (File.Exists(unlockedFilePath))
+            {
+               File.Delete(unlockedFilePath);
+            }
          }
 
          return fileList;

@@ -63,7 +63,7 @@ namespace PrimeLib
 
         /// <summary>
         /// Splits a comma-separated token ("1,3-5,8" gives 1,3,4,5,8). Parts holding a dash go
-        /// through GetDashedRange, and blank parts are skipped.
+        /// through GetDashedRange, and parts that are not a number above 0 are skipped.
         /// </summary>
         private List<int> GetCSVRange(string csvRange)
         {
@@ -75,7 +75,7 @@ namespace PrimeLib
                 {
                     pageNumbers.AddRange(GetDashedRange(single));
                 }
-                else if (single.Trim().Length > 0)
+                else if (GetSingleRange(single) > 0)
                 {
                     pageNumbers.Add(GetSingleRange(single));
                 }
