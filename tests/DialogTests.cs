@@ -1,7 +1,10 @@
 using System;
+using System.ComponentModel;
+using System.Net;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using PRINETOR.Library.ErrorReportLib;
+using PRINETOR.Library.ErrorReportLib.Classes;
 using Xunit;
 
 namespace Tests
@@ -32,6 +35,42 @@ namespace Tests
                 check.Checked = false;
                 Forms.Closing(form, "frmReportProblem_FormClosing");
                 Assert.True(form.IsBugReportingEnabled);
+            }
+        }
+
+        [Fact]
+        public void ReportProblem_shows_a_failed_send_as_not_sent_and_lets_it_be_sent_again()
+        {
+            using (var form = new frmReportProblem(42, "GalveVo", "2.0.8.0", "Unix 6.1", "Boom.", " at Merge()"))
+            {
+                form.Show();
+                var button = Forms.Get<Control>(form, "btnSubmitError");
+                button.Enabled = false;
+                Forms.Call(form, "worker_ErrorRequestCompleted", form, new RunWorkerCompletedEventArgs(null, new WebException("Timed out"), false));
+                Assert.Equal("The error report was not able to be sent.", Forms.Get<Control>(form, "lblSubmitStatus").Text);
+                Assert.True(button.Enabled);
+
+                Forms.Call(form, "worker_ErrorRequestCompleted", form, new RunWorkerCompletedEventArgs(new SubmitResult(true, "The error report was not able to be sent."), null, false));
+                Assert.False(form.IsSent);
+                Forms.Call(form, "worker_ErrorRequestCompleted", form, new RunWorkerCompletedEventArgs(new SubmitResult(false, "We have received the error report. Thank you!"), null, false));
+                Assert.True(form.IsSent);
+            }
+        }
+
+        [Fact]
+        public void Feedback_shows_failed_sends_as_not_sent()
+        {
+            using (var form = new frmFeedback(42, "GalveVo", "2.0.8.0", "Unix 6.1"))
+            {
+                form.Show();
+                Forms.Call(form, "worker_IdeaCompleted", form, new RunWorkerCompletedEventArgs(null, new WebException("Timed out"), false));
+                Assert.Equal("Your idea request was not able to be sent.", Forms.Get<Control>(form, "lblIdeaResult").Text);
+                Forms.Call(form, "worker_ContactRequestCompleted", form, new RunWorkerCompletedEventArgs(null, null, true));
+                Assert.Equal("Your contact request was not able to be sent.", Forms.Get<Control>(form, "lblContactResult").Text);
+                Assert.True(Forms.Get<Control>(form, "btnSendInquiry").Enabled);
+
+                Forms.Call(form, "worker_IdeaCompleted", form, new RunWorkerCompletedEventArgs(new SubmitResult(true, "Your idea request was not able to be sent."), null, false));
+                Assert.False(form.IsSent);
             }
         }
 

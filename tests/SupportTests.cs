@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
+using AutoUpdateLib;
 using PRINETOR.Library.ErrorReportLib.Classes;
 using VendorSite;
 using Xunit;
@@ -68,6 +72,60 @@ namespace Tests
             Assert.False(info.SendIdeaRequest("Idea", "GalveVo", "Text", ""));
             Assert.Equal("Your idea request was not able to be sent.", info.Result.ResultMessage);
             Assert.False(File.Exists(_server.CasesFile));
+        }
+
+        [Fact]
+        public void Sending_fails_when_the_case_is_not_created_or_the_logon_reply_stalls()
+        {
+            var tracker = new TcpListener(IPAddress.Loopback, 0);
+            tracker.Start();
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)tracker.LocalEndpoint).Port);
+            string body = "<response><token><![CDATA[abc]]></token></response>";
+            byte[] logon = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nConnection: close\r\nContent-Length: " + body.Length + "\r\n\r\n" + body);
+            var stalling = new List<TcpClient>();
+            new Thread(delegate()
+            {
+                // A logon, then a case request that is broken off, then a logon reply that stalls.
+                for (int i = 0; i < 3; i++)
+                {
+                    TcpClient client = tracker.AcceptTcpClient();
+                    client.GetStream().Read(new byte[4096], 0, 4096);
+                    if (i == 2)
+                    {
+                        client.GetStream().Write(logon, 0, logon.Length - 20);
+                        stalling.Add(client);
+                        continue;
+                    }
+                    if (i == 0)
+                    {
+                        client.GetStream().Write(logon, 0, logon.Length);
+                    }
+                    client.Close();
+                }
+            }) { IsBackground = true }.Start();
+
+            var info = new SubmitInfo(42, "GalveVo", "2.0.8.0", "Unix 6.1");
+            Assert.False(info.SendError("Could not find file.", ""));
+            Assert.Equal((true, "The error report was not able to be sent."), (info.Result.IsErrored, info.Result.ResultMessage));
+            var stalled = System.Threading.Tasks.Task.Run(() => info.SendIdeaRequest("Idea", "GalveVo", "Text", ""));
+            Assert.True(stalled.Wait(30000));
+            Assert.False(stalled.Result);
+            tracker.Stop();
+        }
+
+        [Fact]
+        public void An_update_downloads_with_only_its_completion_handled()
+        {
+            File.WriteAllText(Path.Combine(_folder, "GalveVoSetup.sh"), "echo installed");
+            string target = Pdfs.NewFolder();
+            var update = new AutoUpdate(0);
+            var done = new ManualResetEvent(false);
+            update.OnAsyncComplete += delegate { done.Set(); };
+
+            update.DownloadFileAsync("http://updates.example/", target, "GalveVoSetup.sh");
+
+            Assert.True(done.WaitOne(30000));
+            Assert.Equal("echo installed", File.ReadAllText(update.DownloadedFilePath));
         }
 
         [Theory]

@@ -151,8 +151,9 @@ namespace AutoUpdateLib
 			}
 			_downloadedFilePath = downloadFilePath;
 
-			_downloadClient.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(this.OnAsyncComplete.Invoke);
-			_downloadClient.DownloadProgressChanged += new System.Net.DownloadProgressChangedEventHandler(this.OnDownloadProgressChanged.Invoke);
+			// The events are raised only when someone handles them.
+			_downloadClient.DownloadFileCompleted += delegate(object sender, AsyncCompletedEventArgs e) { if (this.OnAsyncComplete != null) this.OnAsyncComplete(sender, e); };
+			_downloadClient.DownloadProgressChanged += delegate(object sender, DownloadProgressChangedEventArgs e) { if (this.OnDownloadProgressChanged != null) this.OnDownloadProgressChanged(sender, e); };
 
 			Uri address = new System.Uri(targetPath + fileToDownload + AddRunID());
 			_downloadClient.DownloadFileAsync(address, downloadFilePath);

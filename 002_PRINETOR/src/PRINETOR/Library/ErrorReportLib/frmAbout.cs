@@ -140,6 +140,7 @@ namespace PRINETOR.Library.ErrorReportLib
                 objFrmProgress.ShowDialog();
 
                 string sUpdateFile = objFrmProgress.UpdateFilePath;
+                objFrmProgress.Dispose();
                 // An empty path from the progress dialog means the download did not produce a
                 // file, so the error box is shown instead of starting the update.
                 if (sUpdateFile.Length > 0)
@@ -169,9 +170,9 @@ namespace PRINETOR.Library.ErrorReportLib
             }
             catch (System.ComponentModel.Win32Exception noBrowser)
             {
-                // Only this Win32 error code keeps the system message; any other Win32 failure is
-                // reported as "Unknown error."
-                if (noBrowser.ErrorCode == -2147467239)
+                // Only this Win32 error code (E_FAIL, which a missing browser gives) keeps the
+                // system message; any other Win32 failure is reported as "Unknown error."
+                if (noBrowser.ErrorCode == -2147467259)
                 {
                     sResult = noBrowser.Message;
                 }

@@ -115,8 +115,8 @@ namespace PRINETOR.Library.ErrorReportLib
         {
             picContact.Visible = false;
             lblContactResult.Visible = false;
-            // The button is disabled here and never re-enabled, which limits each panel to one
-            // submission per form instance.
+            // The button is disabled here and enabled again only when the send throws or is
+            // cancelled, which limits each panel to one submission per form instance.
             btnSendIdea.Enabled = false;
             picIdeaResult.Image = Properties.Resources.loader;
             lblIdeaResult.Text = "Sending your idea request...";
@@ -169,8 +169,8 @@ namespace PRINETOR.Library.ErrorReportLib
 
         private void worker_IdeaCompleted(Object sender, RunWorkerCompletedEventArgs e)
         {
-            // Cancelled and errored runs only write to the console; the loader image and
-            // "Sending..." text stay shown and the send button stays disabled.
+            // Cancelled and errored runs are written to the console and shown as not sent, and the
+            // send button is enabled again.
             if (e.Cancelled)
             {
                 Console.WriteLine("You canceled!");
@@ -193,9 +193,18 @@ namespace PRINETOR.Library.ErrorReportLib
                 {
                     SetControlPropertyThreadSafe(picIdeaResult, "Image", Properties.Resources.ok);
                 }
-                // Set after any completed call, including one whose result reports IsErrored, so
-                // IsSent means a reply came back rather than that the submission succeeded.
-                _isSentOK = true;
+                // Set only when the result is not errored, so IsSent means a submission succeeded.
+                if (!result.IsErrored)
+                {
+                    _isSentOK = true;
+                }
+            }
+
+            if (e.Cancelled || e.Error != null)
+            {
+                lblIdeaResult.Text = "Your idea request was not able to be sent.";
+                picIdeaResult.Image = Properties.Resources.warning;
+                btnSendIdea.Enabled = true;
             }
         }
 
@@ -232,7 +241,17 @@ namespace PRINETOR.Library.ErrorReportLib
                 {
                     SetControlPropertyThreadSafe(picContact, "Image", Properties.Resources.ok);
                 }
-                _isSentOK = true;
+                if (!result.IsErrored)
+                {
+                    _isSentOK = true;
+                }
+            }
+
+            if (e.Cancelled || e.Error != null)
+            {
+                lblContactResult.Text = "Your contact request was not able to be sent.";
+                picContact.Image = Properties.Resources.warning;
+                btnSendInquiry.Enabled = true;
             }
         }
 
@@ -264,7 +283,7 @@ namespace PRINETOR.Library.ErrorReportLib
         private bool _isSentOK = false;
 
         /// <summary>
-        /// True once either submission has returned a result.
+        /// True once either submission has succeeded.
         /// </summary>
         public bool IsSent
         {

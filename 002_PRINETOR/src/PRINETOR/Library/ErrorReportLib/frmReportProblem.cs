@@ -155,7 +155,7 @@ namespace PRINETOR.Library.ErrorReportLib
         /// </summary>
         private void worker_ErrorRequestCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Only the branch that gets a result re-enables the submit button and sets _isSentOK.
+            // Only a result that is not errored sets _isSentOK.
             if (e.Cancelled == true) 
                 System.Console.WriteLine("You canceled!");
             else if (e.Error != null) 
@@ -183,9 +183,20 @@ namespace PRINETOR.Library.ErrorReportLib
                 }                  
 
                 // Success
-                _isSentOK = true;
+                if (!result.IsErrored)
+                {
+                    _isSentOK = true;
+                }
 
                 //Re-enable send error button
+                btnSubmitError.Enabled = true;
+            }
+
+            // A send that threw or was cancelled is shown as not sent, and can be tried again.
+            if (e.Cancelled || e.Error != null)
+            {
+                lblSubmitStatus.Text = "The error report was not able to be sent.";
+                picError.Image = Resources.warning;
                 btnSubmitError.Enabled = true;
             }
         }

@@ -21,7 +21,8 @@ namespace PRINETOR.Library.UtilityLib
 
             try
             {
-                string testFile = Path.Combine(folder, "testfile.txt");
+                // A name of its own, so no file of the user's is overwritten.
+                string testFile = Path.Combine(folder, Path.GetRandomFileName());
                 File.WriteAllText(testFile, "this is test data");
                 if (File.Exists(testFile) == true)
                 {

@@ -73,7 +73,8 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                 ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, TimeoutCallBack, siteLoginUri, TIMEOUT_SECOND, true);
 
 
-                _allDone.WaitOne();
+                // The wait also ends when reading the reply stalls; what was read by then has no token.
+                _allDone.WaitOne(TIMEOUT_SECOND);
                 if(myRequestState.response != null)
                 {
                     myRequestState.response.Close(); //close resut data
@@ -83,7 +84,7 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                     var rx = new System.Text.RegularExpressions.Regex("<token><!\\[CDATA\\[(?<value>(.*))\\]\\]></token>", RegexOptions.IgnoreCase);
                     var tmp = rx.Split(xml);
 
-                    if (tmp.Length > 0)
+                    if (tmp.Length > 1)
                     {
                         responseStr = tmp[1];
                     }
@@ -102,7 +103,8 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
         /// </summary>
         /// <param name="loginKey"></param>
         /// <param name="queryString"></param>
-        private void CreateNewCase(string loginKey, string queryString)
+        /// <returns>False when the request got no response, so the case was not created.</returns>
+        private bool CreateNewCase(string loginKey, string queryString)
         {
             try
             {
@@ -127,13 +129,19 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                 ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, TimeoutCallBack, siteLoginUri, TIMEOUT_SECOND, true);
 
 
-                _allDone.WaitOne();
+                _allDone.WaitOne(TIMEOUT_SECOND);
+                if (myRequestState.response == null)
+                {
+                    return false;
+                }
                 myRequestState.response.Close(); //close resut data
+                return true;
             }
             catch (Exception ex) // Program execution should NOT be terminated simply because a statistic failed to be sent
             {
                 string msg = ex.Message;
             }
+            return false;
         }
         private static void ResponseCallback(IAsyncResult ar)
         {
@@ -172,7 +180,7 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
 
                 _sendMessageResult = "Status: Support Contacted.";
             }
-            catch (WebException)
+            catch (Exception)
             {
                 _allDone.Set();
             }
@@ -193,7 +201,7 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
 
                 _sendMessageResult = "Submitted to Support.";
             }
-            catch (WebException)
+            catch (Exception)
             {
                 _allDone.Set();
             }
@@ -225,9 +233,9 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                     responseStream.Close();
                 }
             }
-            catch (WebException ex)
+            catch (Exception)
             {
-                throw ex;
+                // A failed read ends the wait with what was read so far.
             }
 
             _allDone.Set();
@@ -256,11 +264,9 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                 queryString.Append("&sCustomerEmail=" + WebUtility.UrlEncode(email));
                 queryString.Append("&ixMailbox=Inbox=");
                 queryString.Append("&sEvent=" + WebUtility.UrlEncode(errorMessage));
-                CreateNewCase(token, queryString.ToString());
-
-                returnResult = true;
-                _isErrored = false;
-                _sendResult = SendResultEnum.ErrorSendSuccessful;
+                returnResult = CreateNewCase(token, queryString.ToString());
+                _isErrored = !returnResult;
+                _sendResult = returnResult ? SendResultEnum.ErrorSendSuccessful : SendResultEnum.ErrorSendFailed;
             }
             else
             {
@@ -297,11 +303,9 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                 queryString.Append("&sCustomerEmail=" + WebUtility.UrlEncode(email));
                 queryString.Append("&ixMailbox=Inbox=");
                 queryString.Append("&sEvent=" + WebUtility.UrlEncode(string.Format("[inquirysubject]{0}, [message]{1}", subject, message)));
-                CreateNewCase(token, queryString.ToString());
-
-                returnResult = true;
-                _isErrored = false;
-                _sendResult = SendResultEnum.InquirySendSuccessful;
+                returnResult = CreateNewCase(token, queryString.ToString());
+                _isErrored = !returnResult;
+                _sendResult = returnResult ? SendResultEnum.InquirySendSuccessful : SendResultEnum.InquirySendFailed;
             }
             else
             {
@@ -338,11 +342,9 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                 queryString.Append("&sCustomerEmail=" + WebUtility.UrlEncode(email));
                 queryString.Append("&ixMailbox=Inbox=");
                 queryString.Append("&sEvent=" + WebUtility.UrlEncode(string.Format("[ideatext]{0}, [idea]{1}", subject, message)));
-                CreateNewCase(token, queryString.ToString());
-
-                returnResult = true;
-                _isErrored = false;
-                _sendResult = SendResultEnum.IdeaSendSuccessful;
+                returnResult = CreateNewCase(token, queryString.ToString());
+                _isErrored = !returnResult;
+                _sendResult = returnResult ? SendResultEnum.IdeaSendSuccessful : SendResultEnum.IdeaSendFailed;
             }
             else
             {
