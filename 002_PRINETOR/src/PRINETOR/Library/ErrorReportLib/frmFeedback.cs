@@ -115,8 +115,8 @@ namespace PRINETOR.Library.ErrorReportLib
         {
             picContact.Visible = false;
             lblContactResult.Visible = false;
-            // The button is disabled here and enabled again only when the send throws or is
-            // cancelled, which limits each panel to one submission per form instance.
+            // The button is disabled here and enabled again only after a send that threw or was
+            // cancelled, so each panel submits once per form instance.
             btnSendIdea.Enabled = false;
             picIdeaResult.Image = Properties.Resources.loader;
             lblIdeaResult.Text = "Sending your idea request...";
