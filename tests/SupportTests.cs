@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using AutoUpdateLib;
+using PRINETOR.Library.ErrorReportLib;
 using PRINETOR.Library.ErrorReportLib.Classes;
 using VendorSite;
 using Xunit;
@@ -126,6 +127,19 @@ namespace Tests
 
             Assert.True(done.WaitOne(30000));
             Assert.Equal("echo installed", File.ReadAllText(update.DownloadedFilePath));
+        }
+
+        [Fact]
+        public void A_failed_update_download_hands_on_no_installer()
+        {
+            File.WriteAllText(Path.Combine(_folder, "version.txt"), "2.1.0|Missing.exe");
+
+            using (var progress = new frmProgress(0, "2.0.8", "Update", "http://updates.example/", "version.txt", Pdfs.NewFolder()))
+            {
+                progress.ShowDialog();
+
+                Assert.Equal("", progress.UpdateFilePath);
+            }
         }
 
         [Theory]

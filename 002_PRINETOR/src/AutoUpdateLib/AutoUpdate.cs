@@ -44,11 +44,15 @@ namespace AutoUpdateLib
 			fileURL = fileURL + AddRunID();
 			try
 			{
-				System.Net.WebClient webClient = new System.Net.WebClient();
-				webClient.Proxy.Credentials = System.Net.CredentialCache.DefaultCredentials;
-				StreamReader sr = new StreamReader(webClient.OpenRead(fileURL));
-				retValue = sr.ReadToEnd();
-				sr.Close();
+				using (System.Net.WebClient webClient = new System.Net.WebClient())
+				{
+					webClient.Proxy.Credentials = System.Net.CredentialCache.DefaultCredentials;
+					using (StreamReader sr = new StreamReader(webClient.OpenRead(fileURL)))
+					{
+						retValue = sr.ReadToEnd();
+						sr.Close();
+					}
+				}
 			}
 			catch (Exception ex)
 			{

@@ -77,13 +77,12 @@ namespace PRINETOR.Library.ErrorReportLib
             ToggleControls(false);
         }
         /// <summary>
-        /// These fields are static, so every open instance of the form shares them; a second form
-        /// overwrites the product details the first one's workers read.
+        /// Each form keeps its own product details, which its workers read.
         /// </summary>
-        private static int _runID = 0;
-        private static string _productName = "";
-        private static string _productVersion = "";
-        private static string _osVersion = "";
+        private int _runID = 0;
+        private string _productName = "";
+        private string _productVersion = "";
+        private string _osVersion = "";
 
         private void btnSendInquiry_Click(object sender, EventArgs e)
         {
@@ -96,8 +95,8 @@ namespace PRINETOR.Library.ErrorReportLib
             lblContactResult.Text = "Sending your contact request...";
             picContact.Visible = true;
             lblContactResult.Visible = true;
-            // Input is copied into static fields on the UI thread because the static DoWork
-            // handlers cannot touch the controls.
+            // Input is copied into fields on the UI thread because the DoWork handlers cannot
+            // touch the controls.
             _contactSubject = txtSubject.Text;
             _contactType = cboContactType.Text;
             _contactMessage = txtMessage.Text;
@@ -139,24 +138,24 @@ namespace PRINETOR.Library.ErrorReportLib
         /// Shared by both send paths and replaced on each click, so only the most recent worker
         /// stays referenced here.
         /// </summary>
-        private static BackgroundWorker _backgroundWorker = null;
-        private static string _idea = "";
-        private static string _category = "";
-        private static string _ideaDescription = "";
+        private BackgroundWorker _backgroundWorker = null;
+        private string _idea = "";
+        private string _category = "";
+        private string _ideaDescription = "";
         /// <summary>
         /// One e-mail field serves both submissions; each click copies its own text box into it
         /// just before starting its worker.
         /// </summary>
-        private static string _email = "";
-        private static string _contactSubject = "";
-        private static string _contactType = "";
-        private static string _contactMessage = "";
+        private string _email = "";
+        private string _contactSubject = "";
+        private string _contactType = "";
+        private string _contactMessage = "";
 
         /// <summary>
-        /// Runs on a pool thread; it must read only the copied static fields, never controls.
+        /// Runs on a pool thread; it must read only the copied fields, never controls.
         /// Whatever info.Result holds becomes e.Result for the completion handler.
         /// </summary>
-        private static void worker_SendIdea(object sender, DoWorkEventArgs e)
+        private void worker_SendIdea(object sender, DoWorkEventArgs e)
         {
             SubmitInfo info = new SubmitInfo(_runID, _productName, _productVersion, _osVersion);
             info.SendIdeaRequest(_idea, _category, _ideaDescription, _email);
@@ -208,7 +207,7 @@ namespace PRINETOR.Library.ErrorReportLib
             }
         }
 
-        private static void worker_SendContactRequest(object sender, DoWorkEventArgs e)
+        private void worker_SendContactRequest(object sender, DoWorkEventArgs e)
         {
             SubmitInfo info = new SubmitInfo(_runID, _productName, _productVersion, _osVersion);
             info.SendContactRequest(_contactSubject, _contactType, _contactMessage, _email);

@@ -64,8 +64,8 @@ namespace PRINETOR.Library.ErrorReportLib
 
     private void OnCancel(object sender, EventArgs e)
     {
-      // The path is cleared after cancelling so the caller sees no file. If the completion
-      // callback fires later, it can overwrite the path.
+      // The path is cleared after cancelling so the caller sees no file; the completion callback
+      // of a cancelled download leaves it empty.
       autoUpdate.CancelDownload();
       this.btnCancel.Enabled = false;
 
@@ -76,7 +76,7 @@ namespace PRINETOR.Library.ErrorReportLib
 
     public void DownloadFileCompleteCallback(object sender, AsyncCompletedEventArgs e)
     {
-      // A cancelled download still copies DownloadedFilePath below.
+      // Only a download that was neither cancelled nor failed hands on DownloadedFilePath below.
       if(e.Cancelled)
       {
         this.lblStatus.Text = "Status: Cancelled";
@@ -90,7 +90,7 @@ namespace PRINETOR.Library.ErrorReportLib
 
       if(autoUpdate != null)
       {
-        _updateFilePath = autoUpdate.DownloadedFilePath;
+        _updateFilePath = (e.Cancelled || e.Error != null) ? "" : autoUpdate.DownloadedFilePath;
 
         if(autoUpdate.IsErrored)
         {

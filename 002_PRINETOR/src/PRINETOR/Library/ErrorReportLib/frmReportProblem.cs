@@ -17,22 +17,23 @@ namespace PRINETOR.Library.ErrorReportLib
         #region Private Fields
 
         /// <summary>
-        /// These are static so the static worker handler can read them. Each new dialog replaces
-        /// them for every instance, including a send that is still running.
+        /// Each dialog keeps its own values, which its worker handler reads, so a second dialog
+        /// does not change what a running send reports.
         /// </summary>
-        private static int _runID = 0;
-        private static string _productName = "";
-        private static string _productVersion = "";
-        private static string _OSVersion = "";
+        private int _runID = 0;
+        private string _productName = "";
+        private string _productVersion = "";
+        private string _OSVersion = "";
 
-        private static string _errorMessage = "";
-        private static string _errorSubmitMessage = "";
+        private string _errorMessage = "";
+        private string _errorSubmitMessage = "";
 
         private bool _isBugReportingEnabled;
         private bool _isSentOK;
 
-        static BackgroundWorker _backgroundWorker = null;
-        static string _email = "";
+        BackgroundWorker _backgroundWorker = null;
+        string _email = "";
+        string _errorToSubmit = "";
 
         #endregion
         #region Thread Safe Method
@@ -115,8 +116,9 @@ namespace PRINETOR.Library.ErrorReportLib
             // Show Sending message
             lblSubmitStatus.Visible = true;
             lblSubmitStatus.Text = "Sending the error message...";
-            // Capture the Error Message for Resubmitting purposes
-            _errorMessage = txtErrorToSubmit.Text;
+            // Capture the text to submit for resubmitting; the details are rebuilt from the error
+            // message itself
+            _errorToSubmit = txtErrorToSubmit.Text;
             _email = txtEmail.Text;
 
             // Create Worker Thread
@@ -131,15 +133,15 @@ namespace PRINETOR.Library.ErrorReportLib
         }
 
         /// <summary>
-        /// Runs on a pool thread, so it reads only the static copies taken on the UI thread before
-        /// the worker started and touches no controls. The send result goes back through e.Result
+        /// Runs on a pool thread, so it reads only the copies taken on the UI thread before the
+        /// worker started and touches no controls. The send result goes back through e.Result
         /// to the completed handler.
         /// </summary>
-        private static void worker_SendErrorRequest(object sender, DoWorkEventArgs e)
+        private void worker_SendErrorRequest(object sender, DoWorkEventArgs e)
         {
             // Send Error Request
             SubmitInfo info = new SubmitInfo(_runID, _productName, _productVersion, _OSVersion);
-            info.SendError(_errorMessage, _email);
+            info.SendError(_errorToSubmit, _email);
 
             e.Result = info.Result;
         }

@@ -30,7 +30,7 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
             ErrorSendFailed = 31
         }
 
-        private static ManualResetEvent _allDone;
+        private ManualResetEvent _allDone;
         private int _runID;
         private string _productName = "";
         private string _productVersion = "";
