@@ -15,19 +15,19 @@ namespace AutoUpdateEXE
                 Process[] processesByName = Process.GetProcessesByName(args[0]);
                 try
                 {
-                    foreach (Process process2 in processesByName)
+                    foreach (Process runningProcess in processesByName)
                     {
-                        process2.CloseMainWindow();
+                        runningProcess.CloseMainWindow();
                         // Gives each copy up to 1000 ms to exit after the close request.
-                        process2.WaitForExit(0x3e8);
-                        process2.Close();
+                        runningProcess.WaitForExit(1000);
+                        runningProcess.Close();
                         // Looks the name up again, so whatever copy is still running is killed,
                         // not only the one just asked to close.
-                        Process[] processArray2 = Process.GetProcessesByName(args[0]);
-                        if (processArray2.Length > 0)
+                        Process[] stillRunning = Process.GetProcessesByName(args[0]);
+                        if (stillRunning.Length > 0)
                         {
-                            processArray2[0].Kill();
-                            processArray2[0].WaitForExit(0x3e8);
+                            stillRunning[0].Kill();
+                            stillRunning[0].WaitForExit(1000);
                         }
                     }
                 }
@@ -44,12 +44,12 @@ namespace AutoUpdateEXE
                 if (!process.HasExited && process.Responding)
                 {
                     process.Kill();
-                    process.WaitForExit(0x3e8);
+                    process.WaitForExit(1000);
                 }
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                throw exception2;
+                throw exception;
             }
         }
     }
