@@ -64,16 +64,6 @@ namespace GalveVo
 			// result file name.
 			bool IsFirst = true;
 
-			// defaults
-			ContextFile oContextFile = new ContextFile();
-			oContextFile.FileName = "";
-			oContextFile.FullFileName = "";
-			oContextFile.PageCount = 0;
-			oContextFile.Merge.MergeType = ContextMerge.MergeTypeEnum.ALL;
-			oContextFile.Merge.CustomPages = "";
-			oContextFile.Merge.RangeFrom = 0;
-			oContextFile.Merge.RangeTo = oContextFile.PageCount;
-
 			String finalPDFName = "";
 			int totalPages = 0;
 
@@ -269,7 +259,7 @@ namespace GalveVo
 		/// <returns>List of locked files.</returns>
 		public List<string> Lock(List<string> fileNames, string targetFolder, PDF pdf, string ownerPassword, string userPassword, bool isPrintingRestricted)
 		{
-			List<String> failedFiles = new List<string>();
+			List<String> lockedFiles = new List<string>();
 
 			Application.DoEvents();
 			Thread.Sleep(40);
@@ -295,7 +285,6 @@ namespace GalveVo
 					}
 
 					string lockedFileName = Path.GetFileNameWithoutExtension(file) + "_locked" + Path.GetExtension(file);
-					var fullFileName = Path.GetDirectoryName(file);
 					var lockedFullFilePath = Path.Combine(targetFolder, lockedFileName);
 					if (File.Exists(lockedFullFilePath))
 					{
@@ -327,7 +316,7 @@ namespace GalveVo
 
 					if (lockedFullFileName.Length > 0)
 					{
-						failedFiles.Add(lockedFullFileName);
+						lockedFiles.Add(lockedFullFileName);
 					}
 				}
 
@@ -336,7 +325,7 @@ namespace GalveVo
 				Application.DoEvents();
 			}
 
-			return failedFiles;
+			return lockedFiles;
 		}
 
 		/// <summary>
@@ -348,7 +337,7 @@ namespace GalveVo
 		/// <param name="ownerPassword">Owner password.</param>
 		public List<string> UnLock(ref DataGridViewRow[] rows, string targetFolder, PDF pdf, string ownerPassword)
 		{
-			List<String> failedFiles = new List<string>();
+			List<String> unlockedFiles = new List<string>();
 
 			Application.DoEvents();
 			Thread.Sleep(40);
@@ -360,16 +349,11 @@ namespace GalveVo
 			{
 				string fullFileName = SString.ToString(row.Cells["FilePath"].Value);
 
-				var directoryPath = Path.GetDirectoryName(SString.ToString(row.Cells["FilePath"].Value, ""));
-
 				FileInfo fileInfo = new FileInfo(fullFileName);
 				context = (ContextFile)(row.Tag);
 				if (fileInfo.Exists)
 				{
-					var directory = Path.GetDirectoryName(SString.ToString(row.Cells["FilePath"].Value, ""));
-
 					string unLockedFileName = Path.GetFileNameWithoutExtension(fullFileName) + "_unlocked" + Path.GetExtension(fullFileName);
-					var fullFilePathName = Path.GetDirectoryName(fullFileName);
 					string unLockedFullFilePath = Path.Combine(targetFolder, unLockedFileName);
 
 					if (File.Exists(unLockedFullFilePath))
@@ -389,7 +373,7 @@ namespace GalveVo
 
 					if (unlockedTempFullFilePath.Length > 0)
 					{
-						failedFiles.Add(unlockedTempFullFilePath);
+						unlockedFiles.Add(unlockedTempFullFilePath);
 					}
 				}
 				else
@@ -402,7 +386,7 @@ namespace GalveVo
 				Application.DoEvents();
 			}
 
-			return failedFiles;
+			return unlockedFiles;
 		}
 
 
