@@ -33,21 +33,21 @@ namespace PDFUtilityLib
             bool isLocked = false;
             // Opening the source for read with FileShare.Read makes a missing or exclusively
             // locked input fail here, before the output file is created.
-            using (FileStream input1 = new FileStream(pdfToLock, FileMode.Open, FileAccess.Read, FileShare.Read))
-            using (Stream output1 = new FileStream(lockedPDFLocation, FileMode.Create, FileAccess.Write, FileShare.None))
+            using (FileStream input = new FileStream(pdfToLock, FileMode.Open, FileAccess.Read, FileShare.Read))
+            using (Stream output = new FileStream(lockedPDFLocation, FileMode.Create, FileAccess.Write, FileShare.None))
             {
-                // The reader reads from the path, not from input1; the stream only holds the file
+                // The reader reads from the path, not from the input stream; the stream only holds the file
                 // open.
-                PdfReader reader1 = new PdfReader(pdfToLock);
+                PdfReader reader = new PdfReader(pdfToLock);
                 if (isPrintingAllowed)
                 {
                     // Printing rights are added only when requested. Screen-reader access is
                     // granted in both branches.
-                    PdfEncryptor.Encrypt(reader1, output1, true, userPassword, ownerPassword, PdfWriter.ALLOW_PRINTING | PdfWriter.ALLOW_SCREENREADERS);
+                    PdfEncryptor.Encrypt(reader, output, true, userPassword, ownerPassword, PdfWriter.ALLOW_PRINTING | PdfWriter.ALLOW_SCREENREADERS);
                 }
                 else
                 {
-                    PdfEncryptor.Encrypt(reader1, output1, true, userPassword, ownerPassword, PdfWriter.ALLOW_SCREENREADERS);
+                    PdfEncryptor.Encrypt(reader, output, true, userPassword, ownerPassword, PdfWriter.ALLOW_SCREENREADERS);
                 }
             }
 

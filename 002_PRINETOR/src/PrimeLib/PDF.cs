@@ -165,7 +165,6 @@ namespace PrimeLib
 
          // run merge
          PDFUtilityMem useMergeUtil = new PDFUtilityMem();
-			string scanFolder = Path.GetDirectoryName(mergedPDF);
 			useMergeUtil.MergeFile(sourcePDF);
 			useMergeUtil.MergeFile(PDFToMerge);
 			useMergeUtil.GetFinalPDF(mergedPDF);
@@ -667,7 +666,6 @@ namespace PrimeLib
 
          string unlockedFilePath = "";
 
-         FileInfo tempFileInfo = new FileInfo(sourcePDF);
          if (sourcePassword.Length > 0)
          {
             // The temporary copy sits next to the source, so the source folder must be writable.
@@ -677,10 +675,6 @@ namespace PrimeLib
 				unlockedFilePath = BaseUtility.AddFileTimeStamp(unlockedFilePath);
 			}
             unlockedFilePath = UnlockPDF(sourcePDF, unlockedFilePath, sourcePassword);
-            if (unlockedFilePath.Length > 0)
-            {
-               tempFileInfo = new FileInfo(unlockedFilePath);
-            }
          }
 
          return unlockedFilePath;
