@@ -190,7 +190,7 @@ namespace AutoUpdateLib
 		public void DownloadProgressCallback(Object sender, DownloadProgressChangedEventArgs e)
 		{
 			Console.WriteLine("{0}    downloaded {1} of {2} bytes. {3} % complete...",
-				(string)e.UserState,
+				e.UserState,
 				e.BytesReceived,
 				e.TotalBytesToReceive,
 				e.ProgressPercentage);

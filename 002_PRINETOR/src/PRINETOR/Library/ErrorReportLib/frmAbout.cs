@@ -69,25 +69,22 @@ namespace PRINETOR.Library.ErrorReportLib
         {
             lblCopyright.Text = "Copyright " + DateTime.Now.Year + " Altalor Software. All rights reserved.";
 
-            string sVersion = _productVersion;
-
-            lblVersion.Text = sVersion.Remove(sVersion.LastIndexOf('.'));
+            lblVersion.Text = _productVersion.Remove(_productVersion.LastIndexOf('.'));
 
             lnkProduct.Text = _productURL;
             lnkContactUs.Text = _contactURL;
             lblProductName.Text = _productName;
             this.Text = "About " + _productName;
 
-            string sInstalledName = _installedName;
             // Only an empty name shows "Trial User"; this is independent of isTrial, which alone
             // controls the days label and buy button.
-            if (sInstalledName == "")
+            if (_installedName == "")
             {
                 lblRegisteredTo.Text = "Trial User";
             }
             else
             {
-                lblRegisteredTo.Text = sInstalledName;
+                lblRegisteredTo.Text = _installedName;
             }
 
             if (_isTrial)

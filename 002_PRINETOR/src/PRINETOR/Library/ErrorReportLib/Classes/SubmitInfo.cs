@@ -12,7 +12,7 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
     /// </summary>
     public class SubmitInfo
     {
-        private const int TIMEOUT_SECOND = 10000;
+        private const int TIMEOUT_MILLISECONDS = 10000;
         private const int BUFFER_SIZE = 1024;
         private const string SUBMISSION_URL = "http://s.fogbugz.com/api.asp?cmd=logon&email=support@vendor.example&password=YOUR_PASSWORD";
 
@@ -60,21 +60,21 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                 _allDone = new ManualResetEvent(false);
 
                 //establish url for the request
-                var siteLoginUri = (HttpWebRequest)HttpWebRequest.Create(SUBMISSION_URL);
+                var siteRequest = (HttpWebRequest)HttpWebRequest.Create(SUBMISSION_URL);
 
                 //add timeout of 10 seconds
-                siteLoginUri.Timeout = TIMEOUT_SECOND;
+                siteRequest.Timeout = TIMEOUT_MILLISECONDS;
 
                 //put request into a state variable
                 var myRequestState = new RequestState();
-                myRequestState.request = siteLoginUri;
+                myRequestState.request = siteRequest;
 
-                var result = siteLoginUri.BeginGetResponse(LoginCallBack, myRequestState);
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, TimeoutCallBack, siteLoginUri, TIMEOUT_SECOND, true);
+                var result = siteRequest.BeginGetResponse(LoginCallBack, myRequestState);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, TimeoutCallBack, siteRequest, TIMEOUT_MILLISECONDS, true);
 
 
                 // The wait also ends when reading the reply stalls; what was read by then has no token.
-                _allDone.WaitOne(TIMEOUT_SECOND);
+                _allDone.WaitOne(TIMEOUT_MILLISECONDS);
                 if(myRequestState.response != null)
                 {
                     myRequestState.response.Close(); //close resut data
@@ -82,17 +82,16 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                     var xml = myRequestState.requestData.ToString();
 
                     var rx = new System.Text.RegularExpressions.Regex("<token><!\\[CDATA\\[(?<value>(.*))\\]\\]></token>", RegexOptions.IgnoreCase);
-                    var tmp = rx.Split(xml);
+                    var parts = rx.Split(xml);
 
-                    if (tmp.Length > 1)
+                    if (parts.Length > 1)
                     {
-                        responseStr = tmp[1];
+                        responseStr = parts[1];
                     }
                 }
             }
-            catch (Exception ex) // Program execution should NOT be terminated simply because a statistic failed to be sent
+            catch (Exception) // Program execution should NOT be terminated simply because a statistic failed to be sent
             {
-                string msg = ex.Message;
             }
 
             return responseStr;
@@ -116,20 +115,20 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                 _allDone = new ManualResetEvent(false);
 
                 //establish url for the request
-                var siteLoginUri = (HttpWebRequest)HttpWebRequest.Create(siteString);
+                var siteRequest = (HttpWebRequest)HttpWebRequest.Create(siteString);
 
                 //add timeout of 10 seconds
-                siteLoginUri.Timeout = TIMEOUT_SECOND;
+                siteRequest.Timeout = TIMEOUT_MILLISECONDS;
 
                 //put request into a state variable
                 var myRequestState = new RequestState();
-                myRequestState.request = siteLoginUri;
+                myRequestState.request = siteRequest;
 
-                var result = siteLoginUri.BeginGetResponse(SubmitCallBack, myRequestState);
-                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, TimeoutCallBack, siteLoginUri, TIMEOUT_SECOND, true);
+                var result = siteRequest.BeginGetResponse(SubmitCallBack, myRequestState);
+                ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, TimeoutCallBack, siteRequest, TIMEOUT_MILLISECONDS, true);
 
 
-                _allDone.WaitOne(TIMEOUT_SECOND);
+                _allDone.WaitOne(TIMEOUT_MILLISECONDS);
                 if (myRequestState.response == null)
                 {
                     return false;
@@ -137,9 +136,8 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                 myRequestState.response.Close(); //close resut data
                 return true;
             }
-            catch (Exception ex) // Program execution should NOT be terminated simply because a statistic failed to be sent
+            catch (Exception) // Program execution should NOT be terminated simply because a statistic failed to be sent
             {
-                string msg = ex.Message;
             }
             return false;
         }
@@ -225,11 +223,6 @@ namespace PRINETOR.Library.ErrorReportLib.Classes
                 }
                 else
                 {
-                    if (myRequestState.requestData.Length > 1)
-                    {
-                        string stringContent = myRequestState.requestData.ToString();
-                    }
-
                     responseStream.Close();
                 }
             }
