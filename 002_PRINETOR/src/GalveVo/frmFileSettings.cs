@@ -295,9 +295,9 @@ namespace GalveVo
 
         private void txtMergeCustom_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Key code 8 is backspace. Only typed characters are filtered: pasted text is not, and
+            // Only typed characters are filtered: pasted text is not, and
             // the order of digits, dashes and commas is not checked, so "1--,," gets through.
-            if (e.KeyChar == '-' || e.KeyChar == ',' || char.IsDigit(e.KeyChar) || e.KeyChar == 8) {
+            if (e.KeyChar == '-' || e.KeyChar == ',' || char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back) {
                 //The key pressed is a dash, a coma, a backspace or a digit.  Let it through.
                 e.Handled = false;
             }
@@ -309,7 +309,7 @@ namespace GalveVo
 
         private void txtSplitCustom_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == '-' || e.KeyChar == ',' || char.IsDigit(e.KeyChar) || e.KeyChar == 8) {
+            if (e.KeyChar == '-' || e.KeyChar == ',' || char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back) {
                 //The key pressed is a dash, a coma, a backspace or a digit.  Let it through.
                 e.Handled = false;
             }
