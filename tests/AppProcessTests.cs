@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The jobs of AppProcess, on the rows that frmMain builds for the files it is given.
+    /// Merge, split, lock and unlock of AppProcess, on the rows that frmMain builds for the files it is given.
     /// </summary>
     public class AppProcessTests : IDisposable
     {
