@@ -144,25 +144,25 @@ namespace PDFUtilityLib
         {
             try
             {
-                PdfReader bReader = null;
+                PdfReader baseReader = null;
                 if (File.Exists(basePDF))
                 {
-                    bReader =  new PdfReader(basePDF);
+                    baseReader =  new PdfReader(basePDF);
                 }
-                PdfReader aReader = new PdfReader(filePathPDFToAdd);
+                PdfReader addedReader = new PdfReader(filePathPDFToAdd);
 
-                Document document = new Document(aReader.GetPageSizeWithRotation(1));
+                Document document = new Document(addedReader.GetPageSizeWithRotation(1));
 
                 // A fixed relative name means concurrent calls share and overwrite this temp file.
                 FileStream output = new FileStream("NewFile.pdf", FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(document, output);
                 document.Open();
 
-                if (bReader != null)
+                if (baseReader != null)
                 {
-                    AddPages(document, writer, bReader);
+                    AddPages(document, writer, baseReader);
                 }
-                AddPages(document, writer, aReader);
+                AddPages(document, writer, addedReader);
 
                 document.Close();
                 output.Close();
